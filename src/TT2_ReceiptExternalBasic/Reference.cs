@@ -142,4 +142,112 @@ namespace SubmitFormTask.TT2_ReceiptExternalBasic {
             "etReceiptBasicAltinnFaultFault", Name="AltinnFault", Namespace="http://www.altinn.no/services/common/fault/2009/10")]
         ReceiptExternal GetReceiptBasic(string systemUserName, string systemPassword, ReceiptSearchExternal receipt);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AltinnFault", Namespace="http://www.altinn.no/services/common/fault/2009/10")]
+    public partial class AltinnFault {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AltinnErrorMessage { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Test", WrapperNamespace="http://www.altinn.no/services/2009/10", IsWrapped=true)]
+    public partial class TestRequest {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="TestResponse", WrapperNamespace="http://www.altinn.no/services/2009/10", IsWrapped=true)]
+    public partial class TestResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Reference", Namespace="http://schemas.altinn.no/services/Intermediary/Shipment/2009/10")]
+    public partial class Reference {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReferenceType ReferenceTypeName { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReferenceValue { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReceiptExternal", Namespace="http://schemas.altinn.no/services/Intermediary/Receipt/2009/10")]
+    public partial class ReceiptExternal {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ReceiptId { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReceiptTypeEnum ReceiptTypeName { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReceiptStatusEnum ReceiptStatusCode { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReceiptText { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime LastChanged { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Reference[] References { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReceiptSaveExternal", Namespace="http://schemas.altinn.no/services/Intermediary/Receipt/2009/10")]
+    public partial class ReceiptSaveExternal {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ReceiptId { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReceiptTypeEnum ReceiptTypeName { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReceiptStatusEnum ReceiptStatusCode { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReceiptText { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Reference[] References { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReceiptSearchExternal", Namespace="http://schemas.altinn.no/services/Intermediary/Receipt/2009/10")]
+    public partial class ReceiptSearchExternal {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ReceiptId { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ReceiptExternalList", Namespace="http://schemas.altinn.no/services/Intermediary/Receipt/2009/10", ItemName="ReceiptExternal")]
+    public class ReceiptExternalList : System.Collections.Generic.List<ReceiptExternal> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ReceiptExternalBasicClient : System.ServiceModel.ClientBase<IReceiptExternalBasic>, IReceiptExternalBasic {
+
+        public ReceiptExternalBasicClient() {
+        }
+
+        public TestResponse Test(TestRequest request) {
+            return base.Channel.Test(request);
+        }
+
+        public ReceiptExternal SaveReceiptBasic(string systemUserName, string systemPassword, ReceiptSaveExternal receipt) {
+            return base.Channel.SaveReceiptBasic(systemUserName, systemPassword, receipt);
+        }
+
+        public ReceiptExternalList GetReceiptListBasic(string systemUserName, string systemPassword, ReceiptTypeEnum receiptTypeName, System.DateTime dateFrom, System.DateTime dateTo) {
+            return base.Channel.GetReceiptListBasic(systemUserName, systemPassword, receiptTypeName, dateFrom, dateTo);
+        }
+
+        public ReceiptExternal GetReceiptBasic(string systemUserName, string systemPassword, ReceiptSearchExternal receipt) {
+            return base.Channel.GetReceiptBasic(systemUserName, systemPassword, receipt);
+        }
+    }
 }
